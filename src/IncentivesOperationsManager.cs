@@ -1,0 +1,23 @@
+using System;
+
+
+namespace ElleTec
+{
+    public partial class IncentivesOperationsManager
+    {
+        /// <summary>
+        /// Same fields as Commission, with a full DateTime date.
+        /// </summary>
+        public int Id { get; set; }
+
+        public int? Quoteid { get; set; }
+
+        public int? Agentid { get; set; }
+
+        public double? Percent { get; set; }
+
+        public double? Amount { get; set; }
+
+        public DateTime? Date { get; set; }
+    }
+}

@@ -1,0 +1,24 @@
+namespace ElleTec;
+
+public partial class IncomingMaterialsItem
+{
+    /// <summary>
+    /// Received line item, tied to its header through RefNumber.
+    /// </summary>
+    public int Id { get; set; }
+
+    public string? RefNumber { get; set; }
+
+    public int? ItemNumber { get; set; }
+
+    public int? Quantity { get; set; }
+
+    public double? UnitCost { get; set; }
+
+    public double? Amount { get; set; }
+
+    /// <summary>
+    /// Nullable flag for a line still pending.
+    /// </summary>
+    public bool? Pending { get; set; }
+}
