@@ -88,8 +88,8 @@ public partial class User
 
 
     /// <summary>
-    /// Takes the first user of any kind with no filter, then keeps only roles named positionName,
-    /// so the result may hold an empty Roles list.
+    /// Picks the first user holding a role named positionName, with no ordering, and keeps only
+    /// those roles in Roles; null when none do.
     /// </summary>
     static public UserRoleDto? GetUsersByRole(string positionName)
     {
@@ -97,6 +97,7 @@ public partial class User
         {
             UserRoleDto? userRole = context.Users.Include(u => u.UserRoles)
                 .ThenInclude(ur => ur.Role)
+                .Where(x => x.UserRoles.Where(y => y.Role!.Name == positionName).Count() > 0)
                 .Select(u => new UserRoleDto()
                 {
                     User = u,
