@@ -44,17 +44,16 @@ public class InfraredRecord
             int? current_refno = db.InfraredRecords.OrderByDescending(y => y.Refno).Select(x => x.Refno).FirstOrDefault();
             if (current_refno != null && current_refno.ToString() != "0")
             {
-                var refyear = current_refno != null ? current_refno.GetValueOrDefault().ToString().Substring(0, 4) : null;
+                var refyear = current_refno.GetValueOrDefault().ToString().Substring(0, 4);
                 // For a different year, current stays 0 and the count starts again at 0001.
                 if (refyear.Equals(currentYear.ToString()))
                 {
-                    string num = current_refno != null ? current_refno.GetValueOrDefault().ToString().Substring(4, (current_refno.ToString()).Length - 4) : null;
+                    string num = current_refno.GetValueOrDefault().ToString().Substring(4, current_refno.ToString().Length - 4);
                     current = int.Parse(num);
                 }
-                char padder = '0';
                 // PadLeft only sets a minimum width, so numbers past 9999 come out longer than
                 // four digits.
-                newRefNumber = string.Format("{0}{1}", currentYear, (current = current + 1).ToString().PadLeft(4, padder));
+                newRefNumber = string.Format("{0}{1}", currentYear, (current + 1).ToString().PadLeft(4, '0'));
 
             }
             return newRefNumber;
